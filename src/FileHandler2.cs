@@ -91,6 +91,187 @@ namespace PrimaryInterOp.FileHandler2
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern void RefreshConfig();
+        
+        /// <summary>
+        /// The Help event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_HelpEventHandler Help;
+        
+        /// <summary>
+        /// The InitOK event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_InitOKEventHandler InitOK;
+        
+        /// <summary>
+        /// The EnableModulProc event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_EnableModulProcEventHandler EnableModulProc;
+        
+        /// <summary>
+        /// The CheckModulProc event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_CheckModulProcEventHandler CheckModulProc;
+        
+        /// <summary>
+        /// The Close event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_CloseEventHandler Close;
+        
+        /// <summary>
+        /// The NewWidth event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_NewWidthEventHandler NewWidth;
+        
+        /// <summary>
+        /// The SoftKeyBar event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_SoftKeyBarEventHandler SoftKeyBar;
+        
+        /// <summary>
+        /// The SoftKeyBtn event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_SoftKeyBtnEventHandler SoftKeyBtn;
+        
+        /// <summary>
+        /// The ParaKeys event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_ParaKeysEventHandler ParaKeys;
+        
+        /// <summary>
+        /// The ParaKeyText event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_ParaKeyTextEventHandler ParaKeyText;
+        
+        /// <summary>
+        /// The ParaKeyValue event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_ParaKeyValueEventHandler ParaKeyValue;
+        
+        /// <summary>
+        /// The ParaKeyEnable event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_ParaKeyEnableEventHandler ParaKeyEnable;
+        
+        /// <summary>
+        /// The UserFunction event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_UserFunctionEventHandler UserFunction;
+        
+        /// <summary>
+        /// The AfterMP event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_AfterMPEventHandler AfterMP;
+        
+        /// <summary>
+        /// The DoMP event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_DoMPEventHandler DoMP;
+        
+        /// <summary>
+        /// The EditFile event.
+        /// </summary>
+        public virtual extern event _DFileHEvents_EditFileEventHandler EditFile;
+    }
+    
+    /// <summary>
+    /// The CoClass interface FileHandler. It carries the Guid of _DFileH, so new FileHandler()
+    /// creates FileHandlerClass, and adds no members of its own.
+    /// </summary>
+    [ComImport()]
+    [Guid("7CE56881-F227-11D0-AE3C-0060C80100E5")]
+    [CoClass(typeof(FileHandlerClass))]
+    public interface FileHandler : _DFileH, _DFileHEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// The Event interface _DFileHEvents_Event. Its events are added and removed through
+    /// _DFileHEvents_EventProvider, which advises one _DFileHEvents_SinkHelper per handler.
+    /// </summary>
+    [ComEventInterface(typeof(_DFileHEvents), typeof(_DFileHEvents_EventProvider))]
+    [TypeLibType((short)16)]
+    [ComVisible(false)]
+    public interface _DFileHEvents_Event
+    {
+        /// <summary>
+        /// The Help event.
+        /// </summary>
+        event _DFileHEvents_HelpEventHandler Help;
+        
+        /// <summary>
+        /// The InitOK event.
+        /// </summary>
+        event _DFileHEvents_InitOKEventHandler InitOK;
+        
+        /// <summary>
+        /// The EnableModulProc event.
+        /// </summary>
+        event _DFileHEvents_EnableModulProcEventHandler EnableModulProc;
+        
+        /// <summary>
+        /// The CheckModulProc event.
+        /// </summary>
+        event _DFileHEvents_CheckModulProcEventHandler CheckModulProc;
+        
+        /// <summary>
+        /// The Close event.
+        /// </summary>
+        event _DFileHEvents_CloseEventHandler Close;
+        
+        /// <summary>
+        /// The NewWidth event.
+        /// </summary>
+        event _DFileHEvents_NewWidthEventHandler NewWidth;
+        
+        /// <summary>
+        /// The SoftKeyBar event.
+        /// </summary>
+        event _DFileHEvents_SoftKeyBarEventHandler SoftKeyBar;
+        
+        /// <summary>
+        /// The SoftKeyBtn event.
+        /// </summary>
+        event _DFileHEvents_SoftKeyBtnEventHandler SoftKeyBtn;
+        
+        /// <summary>
+        /// The ParaKeys event.
+        /// </summary>
+        event _DFileHEvents_ParaKeysEventHandler ParaKeys;
+        
+        /// <summary>
+        /// The ParaKeyText event.
+        /// </summary>
+        event _DFileHEvents_ParaKeyTextEventHandler ParaKeyText;
+        
+        /// <summary>
+        /// The ParaKeyValue event.
+        /// </summary>
+        event _DFileHEvents_ParaKeyValueEventHandler ParaKeyValue;
+        
+        /// <summary>
+        /// The ParaKeyEnable event.
+        /// </summary>
+        event _DFileHEvents_ParaKeyEnableEventHandler ParaKeyEnable;
+        
+        /// <summary>
+        /// The UserFunction event.
+        /// </summary>
+        event _DFileHEvents_UserFunctionEventHandler UserFunction;
+        
+        /// <summary>
+        /// The AfterMP event.
+        /// </summary>
+        event _DFileHEvents_AfterMPEventHandler AfterMP;
+        
+        /// <summary>
+        /// The DoMP event.
+        /// </summary>
+        event _DFileHEvents_DoMPEventHandler DoMP;
+        
+        /// <summary>
+        /// The EditFile event.
+        /// </summary>
+        event _DFileHEvents_EditFileEventHandler EditFile;
     }
     
     /// <summary>
