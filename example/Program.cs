@@ -14,8 +14,10 @@ static class Program
         _DFileHEvents_Event events = ComRuntime.Events(fileHandler);
 
         _DFileHEvents_InitOKEventHandler initOK = bOK => Console.WriteLine($"InitOK {bOK}");
-        _DFileHEvents_DoMPEventHandler doMP = (short nProcID, ref string strParaList, ref object astrItemNames, ref bool bCancel) =>
+        _DFileHEvents_DoMPEventHandler doMP = (short nProcID, ref string strParaList, ref object astrItemNames, ref bool bCancel) => {
             Console.WriteLine($"DoMP {nProcID} {strParaList} {string.Join(",", (string[])astrItemNames)}");
+            strParaList += ";host=example";
+        };
         _DFileHEvents_AfterMPEventHandler afterMP = (short nProcID, ref string strParaList, ref object astrItemNames, bool bOK) =>
             Console.WriteLine($"AfterMP {nProcID} {strParaList} {string.Join(",", (string[])astrItemNames)} {bOK}");
         _DFileHEvents_NewWidthEventHandler newWidth = nNewWidth => Console.WriteLine($"NewWidth {nNewWidth}");
