@@ -99,7 +99,7 @@ namespace PrimaryInterOp.FileHandler2.Tests
             events.InitOK -= InitOK;
             control.Raise(RaiseEach);
             foreach (EventInfo e in typeof(_DFileHEvents_Event).GetEvents().Reverse().Where(e => e.Name != "InitOK")) {
-                e.RemoveEventHandler(events, Delegate.CreateDelegate(e.EventHandlerType, this, e.Name));
+                e.RemoveEventHandler(events, HandlerOf(e));
             }
             control.Raise(RaiseEach);
             events.InitOK += InitOK;
@@ -127,9 +127,12 @@ namespace PrimaryInterOp.FileHandler2.Tests
         // Adds this test's handler to each event, in the order the events are declared.
         private void AddAll() {
             foreach (EventInfo e in typeof(_DFileHEvents_Event).GetEvents()) {
-                e.AddEventHandler(events, Delegate.CreateDelegate(e.EventHandlerType, this, e.Name));
+                e.AddEventHandler(events, HandlerOf(e));
             }
         }
+
+        // This test's method of the event's name, as its handler.
+        private Delegate HandlerOf(EventInfo e) => Delegate.CreateDelegate(e.EventHandlerType, this, e.Name);
 
         private static void RaiseEach(_DFileHEvents sink) {
             string strParaList = "p";
