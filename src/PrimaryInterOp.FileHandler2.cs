@@ -321,8 +321,9 @@ namespace PrimaryInterOp.FileHandler2
                 lock(this) {
                     int index = 0;
                     // This count covers subscriptions to all events of the provider, not just
-                    // EditFile, and is taken before any removal.
-                    int count = m_aEventSinkHelpers.Count;
+                    // EditFile, and is taken before any removal. While the list is null, before
+                    // the first add or after the last remove, it is 0 and nothing is removed.
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -374,7 +375,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -417,7 +418,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -459,7 +460,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -501,7 +502,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -543,7 +544,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -585,7 +586,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -627,7 +628,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -669,7 +670,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -711,7 +712,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -753,7 +754,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -795,7 +796,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -837,7 +838,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -879,7 +880,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -921,7 +922,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -963,7 +964,7 @@ namespace PrimaryInterOp.FileHandler2
             remove {
                 lock(this) {
                     int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
+                    int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                     if ((0 < count)) {
                         do {
                             _DFileHEvents_SinkHelper helper = ((_DFileHEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -995,10 +996,19 @@ namespace PrimaryInterOp.FileHandler2
         }
         
         /// <summary>
-        /// This only suppresses finalization. Sinks still in the list stay advised until their
-        /// handlers are removed through the event accessors.
+        /// Unadvises every sink still in the list and resets both fields, as the last remove does,
+        /// so the component calls no handler after disposal. Then suppresses finalization.
         /// </summary>
         public void Dispose() {
+            lock(this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    foreach (_DFileHEvents_SinkHelper helper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -94,6 +94,7 @@ namespace PrimaryInterOp.FileHandler2.Tests
 
         [Fact]
         public void RemoveUnadvisesItsOwnSinkAndTheLastRemoveLetsTheNextAddLookUpAgain() {
+            events.EditFile -= EditFile;
             AddAll();
             events.InitOK -= bOK => log.Add("never added");
             events.InitOK -= InitOK;
@@ -101,6 +102,7 @@ namespace PrimaryInterOp.FileHandler2.Tests
             foreach (EventInfo e in typeof(_DFileHEvents_Event).GetEvents().Reverse().Where(e => e.Name != "InitOK")) {
                 e.RemoveEventHandler(events, HandlerOf(e));
             }
+            events.EditFile -= EditFile;
             control.Raise(RaiseEach);
             events.InitOK += InitOK;
 
