@@ -61,106 +61,106 @@ namespace PrimaryInterOp.FileHandler2
         /// <summary>
         ///EditFile
         ///</summary>
-        public void EditFile(string a, short b) {
+        public void EditFile(string FileName, short EditMode) {
             // A null field means this sink was advised for some other event, so the callback is
             // dropped and the component sees a normal return.
             if ((m_EditFileDelegate != null)) {
-                m_EditFileDelegate(a, b);
+                m_EditFileDelegate(FileName, EditMode);
             }
         }
         
         /// <summary>
         ///DoMP
         ///</summary>
-        public void DoMP(short a, ref string b, ref object c, ref bool d) {
-            // b, c and d are passed by reference, so values the handler writes into them are
-            // handed back to the component as the outcome of the call. With no handler they go
-            // back unchanged.
+        public void DoMP(short nProcID, ref string strParaList, ref object astrItemNames, ref bool bCancel) {
+            // strParaList, astrItemNames and bCancel are passed by reference, so values the
+            // handler writes into them are handed back to the component as the outcome of the
+            // call. With no handler they go back unchanged.
             if ((m_DoMPDelegate != null)) {
-                m_DoMPDelegate(a, ref b, ref c, ref d);
+                m_DoMPDelegate(nProcID, ref strParaList, ref astrItemNames, ref bCancel);
             }
         }
         
         /// <summary>
         ///AfterMP
         ///</summary>
-        public void AfterMP(short a, ref string b, ref object c, bool d) {
-            // Unlike DoMP, d is passed by value here, so only b and c can carry changes from the
-            // handler back to the component.
+        public void AfterMP(short nProcID, ref string strParaList, ref object astrItemNames, bool bOK) {
+            // Unlike DoMP, bOK is passed by value here, so only strParaList and astrItemNames can
+            // carry changes from the handler back to the component.
             if ((m_AfterMPDelegate != null)) {
-                m_AfterMPDelegate(a, ref b, ref c, d);
+                m_AfterMPDelegate(nProcID, ref strParaList, ref astrItemNames, bOK);
             }
         }
         
         /// <summary>
         ///UserFunction
         ///</summary>
-        public void UserFunction(int a, string b) {
+        public void UserFunction(int nIndex, string strParam) {
             if ((m_UserFunctionDelegate != null)) {
-                m_UserFunctionDelegate(a, b);
+                m_UserFunctionDelegate(nIndex, strParam);
             }
         }
         
         /// <summary>
         ///ParaKeyEnable
         ///</summary>
-        public void ParaKeyEnable(short a, bool b) {
+        public void ParaKeyEnable(short nIndex, bool bEnable) {
             if ((m_ParaKeyEnableDelegate != null)) {
-                m_ParaKeyEnableDelegate(a, b);
+                m_ParaKeyEnableDelegate(nIndex, bEnable);
             }
         }
         
         /// <summary>
         ///ParaKeyValue
         ///</summary>
-        public void ParaKeyValue(short a, string b) {
+        public void ParaKeyValue(short nIndex, string strValue) {
             if ((m_ParaKeyValueDelegate != null)) {
-                m_ParaKeyValueDelegate(a, b);
+                m_ParaKeyValueDelegate(nIndex, strValue);
             }
         }
         
         /// <summary>
         ///ParaKeyText
         ///</summary>
-        public void ParaKeyText(short a, string b) {
+        public void ParaKeyText(short nIndex, string strText) {
             if ((m_ParaKeyTextDelegate != null)) {
-                m_ParaKeyTextDelegate(a, b);
+                m_ParaKeyTextDelegate(nIndex, strText);
             }
         }
         
         /// <summary>
         ///ParaKeys
         ///</summary>
-        public void ParaKeys(bool a) {
+        public void ParaKeys(bool bShow) {
             if ((m_ParaKeysDelegate != null)) {
-                m_ParaKeysDelegate(a);
+                m_ParaKeysDelegate(bShow);
             }
         }
         
         /// <summary>
         ///SoftKeyBtn
         ///</summary>
-        public void SoftKeyBtn(short a, string b, short c, string d) {
+        public void SoftKeyBtn(short nBtn, string strBtn, short nProcID, string strParaList) {
             if ((m_SoftKeyBtnDelegate != null)) {
-                m_SoftKeyBtnDelegate(a, b, c, d);
+                m_SoftKeyBtnDelegate(nBtn, strBtn, nProcID, strParaList);
             }
         }
         
         /// <summary>
         ///SoftKeyBar
         ///</summary>
-        public void SoftKeyBar(string a) {
+        public void SoftKeyBar(string strSFKB) {
             if ((m_SoftKeyBarDelegate != null)) {
-                m_SoftKeyBarDelegate(a);
+                m_SoftKeyBarDelegate(strSFKB);
             }
         }
         
         /// <summary>
         ///NewWidth
         ///</summary>
-        public void NewWidth(short a) {
+        public void NewWidth(short nNewWidth) {
             if ((m_NewWidthDelegate != null)) {
-                m_NewWidthDelegate(a);
+                m_NewWidthDelegate(nNewWidth);
             }
         }
         
@@ -177,36 +177,36 @@ namespace PrimaryInterOp.FileHandler2
         /// <summary>
         ///CheckModulProc
         ///</summary>
-        public void CheckModulProc(short a, bool b) {
+        public void CheckModulProc(short nProcID, bool bCheck) {
             if ((m_CheckModulProcDelegate != null)) {
-                m_CheckModulProcDelegate(a, b);
+                m_CheckModulProcDelegate(nProcID, bCheck);
             }
         }
         
         /// <summary>
         ///EnableModulProc
         ///</summary>
-        public void EnableModulProc(short a, bool b) {
+        public void EnableModulProc(short nProcID, bool bEnable) {
             if ((m_EnableModulProcDelegate != null)) {
-                m_EnableModulProcDelegate(a, b);
+                m_EnableModulProcDelegate(nProcID, bEnable);
             }
         }
         
         /// <summary>
         ///InitOK
         ///</summary>
-        public void InitOK(bool a) {
+        public void InitOK(bool bOK) {
             if ((m_InitOKDelegate != null)) {
-                m_InitOKDelegate(a);
+                m_InitOKDelegate(bOK);
             }
         }
         
         /// <summary>
         ///Help
         ///</summary>
-        public void Help(string a, string b) {
+        public void Help(string strModule, string strKey) {
             if ((m_HelpDelegate != null)) {
-                m_HelpDelegate(a, b);
+                m_HelpDelegate(strModule, strKey);
             }
         }
         
@@ -355,8 +355,8 @@ namespace PrimaryInterOp.FileHandler2
         }
         
         /// <summary>
-        /// Same pattern as EditFile, using m_DoMPDelegate. Its handlers receive b, c and d by
-        /// reference, so they can change what the component gets back.
+        /// Same pattern as EditFile, using m_DoMPDelegate. Its handlers receive strParaList,
+        /// astrItemNames and bCancel by reference, so they can change what the component gets back.
         /// </summary>
         public event _DFileHEvents_DoMPEventHandler DoMP {
             add {
@@ -398,8 +398,8 @@ namespace PrimaryInterOp.FileHandler2
         }
         
         /// <summary>
-        /// Same pattern as EditFile, using m_AfterMPDelegate. Only b and c reach the handler by
-        /// reference here.
+        /// Same pattern as EditFile, using m_AfterMPDelegate. Only strParaList and astrItemNames
+        /// reach the handler by reference here.
         /// </summary>
         public event _DFileHEvents_AfterMPEventHandler AfterMP {
             add {
