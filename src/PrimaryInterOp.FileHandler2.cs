@@ -288,7 +288,7 @@ namespace PrimaryInterOp.FileHandler2
             // before either field is assigned, so the provider stays uninitialised and the next
             // add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
