@@ -189,7 +189,7 @@ namespace PrimaryInterOp.FileHandler2
     /// _DFileHEvents_EventProvider, which advises one _DFileHEvents_SinkHelper per handler.
     /// </summary>
     [ComEventInterface(typeof(_DFileHEvents), typeof(_DFileHEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _DFileHEvents_Event
     {
@@ -279,7 +279,7 @@ namespace PrimaryInterOp.FileHandler2
     /// </summary>
     [ComImport()]
     [Guid("7CE56881-F227-11D0-AE3C-0060C80100E5")]
-    [TypeLibType((short)4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFileH
     {
@@ -363,7 +363,7 @@ namespace PrimaryInterOp.FileHandler2
     /// </summary>
     [ComImport()]
     [Guid("7CE56882-F227-11D0-AE3C-0060C80100E5")]
-    [TypeLibType((short)4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFileHEvents
     {
