@@ -1,11 +1,7 @@
 namespace PrimaryInterOp.FileHandler2
 {
-    using System.Security;
-    using System.Runtime.Versioning;
     using System;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Collections;
     
     
     /// <summary>
