@@ -1,5 +1,6 @@
 // Example.exe PROCID PARALIST ITEM...: a host of the FileHandler control, here its stand-in made of
-// the items, running each job of the interop assembly once and printing what comes back.
+// the items, calling each method of the control once, handling its events and printing what comes
+// back.
 
 using System;
 using System.Linq;

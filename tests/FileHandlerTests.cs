@@ -10,7 +10,7 @@ namespace PrimaryInterOp.FileHandler2.Tests
 
     // Each test goes through ComRuntime, FileHandlerClass and the event provider, as a host does.
     // The test is itself the host's handler of every event: each method below logs its event.
-    public class JobTests : _DFileHEvents
+    public class FileHandlerTests : _DFileHEvents
     {
         private readonly FileHandlerControl control = new FileHandlerControl("one.nc", "two.nc");
 
@@ -20,7 +20,7 @@ namespace PrimaryInterOp.FileHandler2.Tests
 
         private readonly List<string> log = new List<string>();
 
-        public JobTests() {
+        public FileHandlerTests() {
             fileHandler = ComRuntime.Create(control);
             events = ComRuntime.Events(fileHandler);
         }
